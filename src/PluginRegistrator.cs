@@ -11,4 +11,8 @@ namespace Plugins.Accesibility
            serviceRegistry.RegisterInstance<IDocumentRetreiver>(new AccesibilityDocument());
         }
     }
+
+    public class AccesibilityDocument : IDocumentRetreiver
+    {
+    }
 }
