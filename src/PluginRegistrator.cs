@@ -9,6 +9,7 @@ namespace Plugins.Accesibility
         public PluginRegistrator(IServiceRegistry serviceRegistry)
         {
            serviceRegistry.RegisterInstance<IDocumentRetreiver>(new AccesibilityDocument());
+           serviceRegistry.RegisterInstance<IApplicationStatusProvider>(new ScriptStatusProvider());
         }
     }
 
